@@ -2,7 +2,7 @@ namespace LannoVel.Core;
 
 /// <summary>
 /// 在播放→暂停跳变那一刻立刻给出显示动作，而不是等到歌词行边界：
-/// 按暂停行为设置切到空闲光谱，或刷新当前播放信息。
+/// 按暂停行为设置切到时钟图样，或显示当前歌曲名。
 /// </summary>
 public sealed class PauseDisplayPolicy
 {
@@ -17,9 +17,9 @@ public sealed class PauseDisplayPolicy
     {
         // Acts only on a playing-to-paused change; resuming or staying paused yields None.
         var action = _wasPlaying && !isPlaying
-            ? behavior == PixelBarPauseBehavior.IdleSpectrum
-                ? PauseDisplayAction.ApplyIdleSpectrum
-                : PauseDisplayAction.RefreshNowPlaying
+            ? behavior == PixelBarPauseBehavior.ClockPattern
+                ? PauseDisplayAction.ShowClock
+                : PauseDisplayAction.ShowSong
             : PauseDisplayAction.None;
         _wasPlaying = isPlaying;
         return action;

@@ -33,8 +33,8 @@ public enum PixelBarHandshakeResult
 
 public enum PixelBarPauseBehavior
 {
-    Song,
-    Pattern,
+    SongName,
+    ClockPattern,
 }
 
 public enum PixelBarQueryResult

@@ -40,7 +40,7 @@ public sealed record PixelBarSettings(
 		LyricScrollDirection: 1,
 		AutoDetect: true,
 		AutoScroll: true,
-		PauseBehavior: PixelBarPauseBehavior.Pattern,
+		PauseBehavior: PixelBarPauseBehavior.ClockPattern,
 		NeteaseDelayMilliseconds: 0,
 		QqDelayMilliseconds: 0,
 		QqCacheDirectory: string.Empty,

@@ -31,7 +31,7 @@ public static class ScreenSceneCatalog
         var entries = new List<ScreenSceneEntry>(canonical.FunctionCount);
         for (var function = 0; function < canonical.FunctionCount; ++function)
             entries.Add(new ScreenSceneEntry(
-                ScreenSceneFamily.Personality,
+                ScreenSceneFamily.PersonalityScene,
                 (byte)category,
                 (byte)function,
                 UnusedDisplayIndex,
@@ -53,14 +53,14 @@ public static class ScreenSceneCatalog
     public static IReadOnlyList<(ScreenSceneCategory Category, string Name, int FunctionCount)> PersonalityCategories { get; } =
     [
         (ScreenSceneCategory.Clock, "时钟", 8),
-        (ScreenSceneCategory.Games, "游戏", 14),
+        (ScreenSceneCategory.Game, "游戏", 14),
         (ScreenSceneCategory.Work, "打工", 24),
-        (ScreenSceneCategory.Study, "读书", 8),
+        (ScreenSceneCategory.Reading, "读书", 8),
         (ScreenSceneCategory.Cat, "猫咪", 10),
         (ScreenSceneCategory.Dog, "狗狗", 8),
-        (ScreenSceneCategory.Memes, "热梗", 10),
+        (ScreenSceneCategory.InternetMeme, "热梗", 10),
         (ScreenSceneCategory.Cyber, "赛博", 8),
-        (ScreenSceneCategory.MusicVisualisation, "音乐律动", 4)
+        (ScreenSceneCategory.MusicRhythm, "音乐律动", 4)
     ];
 
     public static IReadOnlyList<ScreenSceneEntry> MusicVisualisationAnimations { get; } =
