@@ -16,7 +16,7 @@ public enum PixelBarConnectionResult
 public enum PixelBarDisplayTextMode
 {
     Static,
-    Scroll,
+    Scrolling,
 }
 
 /// <summary>

@@ -17,7 +17,9 @@ public partial class App : Application
 
     protected override void OnLaunched(LaunchActivatedEventArgs args)
     {
-        var arguments = args.Arguments ?? string.Empty;
+        // LaunchActivatedEventArgs.Arguments is always empty in a desktop app, so the process's
+        // own command line is read instead.
+        var arguments = string.Join(' ', Environment.GetCommandLineArgs().Skip(1));
         // Both flags are plain substring checks, so they match anywhere in the launch arguments,
         // in any case.
         bool startInTray = arguments.Contains("--tray", StringComparison.OrdinalIgnoreCase);

@@ -61,7 +61,7 @@ public sealed class LyricRuntime : IDisposable
         ArgumentException.ThrowIfNullOrWhiteSpace(text);
         int layout = GetDisplayLayout();
         var result = SendPulseBarText(PrepareText(text), layout, out var message);
-        _lastError = result == PixelBarSetResult.Success ? $"文本已发送：{message}" : $"文本发送失败：{message}";
+        _lastError = result == PixelBarSetResult.Succeeded ? $"文本已发送：{message}" : $"文本发送失败：{message}";
         return result;
     }
 
@@ -75,36 +75,36 @@ public sealed class LyricRuntime : IDisposable
         if (result == PixelBarConnectionResult.Connected)
         {
             var handshake = _device.QueryBaseInformation(out var baseInformationMessage);
-            _lastError = handshake == PixelBarHandshakeResult.Success
+            _lastError = handshake == PixelBarHandshakeResult.Succeeded
                 ? $"已连接 Halo PixelBar，{baseInformationMessage}"
                 : $"已连接 Halo PixelBar，但 EC 握手未完成：{baseInformationMessage}";
-            if (handshake == PixelBarHandshakeResult.Success)
+            if (handshake == PixelBarHandshakeResult.Succeeded)
             {
                 // Volume, lighting, information and settings are only queried after a successful
                 // handshake.
                 var volume = _device.QueryVolume(out var info, out var volumeMessage);
-                _volume = volume == PixelBarQueryResult.Success && info is not null
+                _volume = volume == PixelBarQueryResult.Succeeded && info is not null
                     ? $"{info.Current} / {info.Maximum}"
                     : $"音量读取失败：{volumeMessage}";
 
                 var lighting = _device.QueryMoodLighting(out var moodInfo, out var moodMessage);
-                _moodLighting = lighting == PixelBarQueryResult.Success && moodInfo?.CurrentGroup is { } group
+                _moodLighting = lighting == PixelBarQueryResult.Succeeded && moodInfo?.CurrentGroup is { } group
                     ? $"{DescribeLighting(moodInfo, group)} · RGB {group.Red},{group.Green},{group.Blue} · 亮度 {group.Brightness} · 速度 {group.Speed}"
                     : $"氛围灯读取失败：{moodMessage}";
 
                 var information = _device.QueryDeviceInformation(out var deviceInformation, out var information2Message);
-                _deviceInformation = information == PixelBarQueryResult.Success && deviceInformation is not null
+                _deviceInformation = information == PixelBarQueryResult.Succeeded && deviceInformation is not null
                     ? deviceInformation.Name + " · 固件 " + deviceInformation.FirmwareVersion
                     : "设备信息读取失败：" + information2Message;
                 var settings = _device.QueryReadOnlySettings(out var deviceSettings, out var deviceSettingsMessage);
-                _deviceSettings = settings == PixelBarQueryResult.Success && deviceSettings is not null
+                _deviceSettings = settings == PixelBarQueryResult.Succeeded && deviceSettings is not null
                     ? DeviceSettingsFormatter.Format(deviceSettings)
                     : "设置读取失败：" + deviceSettingsMessage;
             }
         }
         else
         {
-            _lastError = result == PixelBarConnectionResult.DeviceNotFound
+            _lastError = result == PixelBarConnectionResult.NotFound
                 ? "未找到 Halo PixelBar (VID 2D99, PID A106, 接口 4)"
                 : "已找到 Halo PixelBar，但无法打开 HID 接口";
             _volume = "连接并完成 EC 握手后读取";
@@ -121,10 +121,10 @@ public sealed class LyricRuntime : IDisposable
         if (volume is < 0 or > 255)
         {
             _lastError = "音量值无效。";
-            return PixelBarSetResult.InvalidParameter;
+            return PixelBarSetResult.ValueOutOfRange;
         }
         var result = _device.SetPulseBarVolume(volume, out var message);
-        _lastError = result == PixelBarSetResult.Success ? $"音量已更新：{message}" : $"音量更新失败：{message}";
+        _lastError = result == PixelBarSetResult.Succeeded ? $"音量已更新：{message}" : $"音量更新失败：{message}";
         if (_device.Volume is { } info)
         {
             _volume = $"{info.Current} / {info.Maximum}";
@@ -137,11 +137,11 @@ public sealed class LyricRuntime : IDisposable
         if (red is < 0 or > 255 || green is < 0 or > 255 || blue is < 0 or > 255 || brightness is < 0 or > 100 || speed is < 1 or > 255)
         {
             _lastError = "氛围灯参数无效。";
-            return PixelBarSetResult.InvalidParameter;
+            return PixelBarSetResult.ValueOutOfRange;
         }
         var result = _device.SetPulseBarLighting(_settings.LightMode, (byte)red, (byte)green, (byte)blue, brightness, speed, out var message);
-        _lastError = result == PixelBarSetResult.Success ? $"氛围灯已更新：{message}" : $"氛围灯更新失败：{message}";
-        if (result == PixelBarSetResult.Success)
+        _lastError = result == PixelBarSetResult.Succeeded ? $"氛围灯已更新：{message}" : $"氛围灯更新失败：{message}";
+        if (result == PixelBarSetResult.Succeeded)
         {
             // Light mode names are looked up with a 1-based index, and group 6 is used when no
             // lighting state has been read; unknown modes fall back to a fixed name.
@@ -165,14 +165,14 @@ public sealed class LyricRuntime : IDisposable
     {
         var color = ParseColor(_settings.LightColor);
         var result = _device.SetPulseBarUiMode(mode, color.r, color.g, color.b, out var message);
-        _lastError = result == PixelBarSetResult.Success ? $"屏幕图样已切换：{message}" : $"屏幕图样切换失败：{message}";
+        _lastError = result == PixelBarSetResult.Succeeded ? $"屏幕图样已切换：{message}" : $"屏幕图样切换失败：{message}";
         return result;
     }
 
     public PixelBarSetResult SyncClock()
     {
         var result = _device.SyncPulseBarClock(out var message);
-        _lastError = result == PixelBarSetResult.Success ? "设备时间已同步。" : $"设备时间同步失败：{message}";
+        _lastError = result == PixelBarSetResult.Succeeded ? "设备时间已同步。" : $"设备时间同步失败：{message}";
         return result;
     }
 
@@ -180,8 +180,8 @@ public sealed class LyricRuntime : IDisposable
     {
         int layout = GetDisplayLayout();
         var result = _device.SetPulseBarLayout(layout, out var message);
-        if (result == PixelBarSetResult.Success) _lastTextLayout = layout;
-        _lastError = result == PixelBarSetResult.Success ? "文本布局已更新。" : $"文本布局更新失败：{message}";
+        if (result == PixelBarSetResult.Succeeded) _lastTextLayout = layout;
+        _lastError = result == PixelBarSetResult.Succeeded ? "文本布局已更新。" : $"文本布局更新失败：{message}";
         return result;
     }
 
@@ -189,11 +189,11 @@ public sealed class LyricRuntime : IDisposable
     {
         // Unlike the other setters, this one returns early without touching the last error when
         // nothing is connected.
-        if (!_device.IsConnected) return PixelBarSetResult.NotConnected;
+        if (!_device.IsConnected) return PixelBarSetResult.ReadRequired;
         int layout = GetLyricLayout(_lastLyric);
         var result = _device.SetPulseBarLayout(layout, out var message);
-        if (result == PixelBarSetResult.Success) _lastTextLayout = layout;
-        _lastError = result == PixelBarSetResult.Success ? "歌词布局已更新。" : $"歌词布局更新失败：{message}";
+        if (result == PixelBarSetResult.Succeeded) _lastTextLayout = layout;
+        _lastError = result == PixelBarSetResult.Succeeded ? "歌词布局已更新。" : $"歌词布局更新失败：{message}";
         return result;
     }
 
@@ -235,7 +235,7 @@ public sealed class LyricRuntime : IDisposable
             if (display is not null)
             {
                 _lastLyric = display.Text;
-                _lastSource = display.Source == LyricSourceKind.TimedLrc ? "网易云 LRC 时间轴" : "歌曲标题回退";
+                _lastSource = display.Source == LyricSourceKind.NeteaseTimeline ? "网易云 LRC 时间轴" : "歌曲标题回退";
                 // While paused with the clock option, the lyric is still recorded for the UI but
                 // the device shows the clock instead.
                 if (pauseAction == PauseDisplayAction.ShowClock) ShowPausedClock(); else TrySendToDevice(display.Text);
@@ -277,7 +277,7 @@ public sealed class LyricRuntime : IDisposable
         try
         {
             int layout = GetLyricLayout(text);
-            if (SendPulseBarText(PrepareLyric(text, layout), layout, out var message) != PixelBarSetResult.Success)
+            if (SendPulseBarText(PrepareLyric(text, layout), layout, out var message) != PixelBarSetResult.Succeeded)
             {
                 _lastError = $"设备发送失败: {message}";
             }
@@ -304,7 +304,7 @@ public sealed class LyricRuntime : IDisposable
         if (_lastTextLayout != layout)
         {
             var layoutResult = _device.SetPulseBarLayout(layout, out message);
-            if (layoutResult != PixelBarSetResult.Success) return layoutResult;
+            if (layoutResult != PixelBarSetResult.Succeeded) return layoutResult;
             _lastTextLayout = layout;
             System.Threading.Thread.Sleep(30);
         }

@@ -39,7 +39,7 @@ public class PixelBarSettingsTests : IDisposable
         var store = new PixelBarSettingsStore(_directory);
         var settings = PixelBarSettings.Default with
         {
-            Volume = 7, LightColor = "#102030", DisplayTextMode = PixelBarDisplayTextMode.Scroll,
+            Volume = 7, LightColor = "#102030", DisplayTextMode = PixelBarDisplayTextMode.Scrolling,
             PauseBehavior = PixelBarPauseBehavior.SongName, CloseBehavior = PixelBarCloseBehavior.MinimizeToTray,
             AutoStartMode = PixelBarStartMode.Tray, FilterCredits = false, NeteaseDelayMilliseconds = -120
         };

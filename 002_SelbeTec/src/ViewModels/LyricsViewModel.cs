@@ -116,7 +116,7 @@ public sealed class LyricsViewModel : SessionViewModelBase
             // Any pause behaviour other than SongName maps to index 1, and index 1 is saved back
             // as ClockPattern.
             _pauseBehavior = settings.PauseBehavior != PixelBarPauseBehavior.SongName ? 1 : 0;
-            _runInBackground = settings.CloseBehavior == PixelBarCloseBehavior.Background;
+            _runInBackground = settings.CloseBehavior == PixelBarCloseBehavior.MinimizeToTray;
             _autoStart = settings.AutoStart;
             _startInTray = settings.AutoStartMode == PixelBarStartMode.Tray;
             _settingsInitialized = true;
@@ -157,13 +157,13 @@ public sealed class LyricsViewModel : SessionViewModelBase
                 LyricStaticLayout = StaticLayout,
                 LyricScrollDirection = ScrollDirection,
                 PauseBehavior = PauseBehavior == 0 ? PixelBarPauseBehavior.SongName : PixelBarPauseBehavior.ClockPattern,
-                CloseBehavior = RunInBackground ? PixelBarCloseBehavior.Background : PixelBarCloseBehavior.Exit,
+                CloseBehavior = RunInBackground ? PixelBarCloseBehavior.MinimizeToTray : PixelBarCloseBehavior.Exit,
                 AutoStart = AutoStart,
-                AutoStartMode = StartInTray ? PixelBarStartMode.Tray : PixelBarStartMode.Main
+                AutoStartMode = StartInTray ? PixelBarStartMode.Tray : PixelBarStartMode.Show
             };
             // Auto-start registration is changed only after the session accepts the settings; a
             // cancellation during this await skips it.
-            await Session.UpdateSettingsAsync(settings, autoDetect: false, restart: true);
+            await Session.UpdateSettingsAsync(settings, applyLyricLayout: true);
             ApplyAutoStartRegistration();
         }
         catch (OperationCanceledException) { }

@@ -183,9 +183,9 @@ public sealed class PixelBarSessionViewModel : ObservableObject, IDisposable
         {
             return;
         }
-        // Stays WriteFailed if the operation throws, so settings are saved only on a confirmed
+        // Stays InvalidResponse if the operation throws, so settings are saved only on a confirmed
         // success.
-        var result = PixelBarSetResult.WriteFailed;
+        var result = PixelBarSetResult.InvalidResponse;
         await RunSerializedAsync(() =>
         {
             result = _runtime.SetVolume(value);
@@ -204,7 +204,7 @@ public sealed class PixelBarSessionViewModel : ObservableObject, IDisposable
         {
             return;
         }
-        var result = PixelBarSetResult.WriteFailed;
+        var result = PixelBarSetResult.InvalidResponse;
         var requestedSettings = (_settings with
         {
             LightMode = mode,
@@ -237,7 +237,7 @@ public sealed class PixelBarSessionViewModel : ObservableObject, IDisposable
         {
             return;
         }
-        var result = PixelBarSetResult.WriteFailed;
+        var result = PixelBarSetResult.InvalidResponse;
         await RunSerializedAsync(() =>
         {
             result = _runtime.SetDisplayMode(mode);
