@@ -1,4 +1,5 @@
 using SelbeTec.ViewModels;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Navigation;
 
@@ -19,6 +20,12 @@ public sealed partial class LyricsPage : Page
         // The shell passes its single session; each visit wraps it in a new view model.
         ViewModel = new LyricsViewModel((PixelBarSessionViewModel)e.Parameter);
         DataContext = ViewModel;
+    }
+
+    private async void ToggleListening_Click(object sender, RoutedEventArgs e)
+    {
+        // Listening belongs to the shared session, so it starts or stops for every page at once.
+        await ViewModel!.Session.ToggleListeningAsync();
     }
 
     protected override void OnNavigatedFrom(NavigationEventArgs e)
