@@ -15,7 +15,7 @@ internal sealed class WindowCloseInterceptor : IDisposable
 
     private readonly IntPtr _window;
     private readonly WindowProcedure _subclassProcedure;
-    private readonly GCHandle _subclassHandle;
+    private GCHandle _subclassHandle;
     private IntPtr _previousProcedure;
     private bool _installed;
     private bool _disposed;
@@ -84,6 +84,8 @@ internal sealed class WindowCloseInterceptor : IDisposable
 
         _disposed = true;
         Remove();
+        // Freed once the window no longer calls the procedure, so the interceptor can be collected.
+        _subclassHandle.Free();
     }
 
     [DllImport("user32.dll", EntryPoint = "SetWindowLongPtrW", SetLastError = true)]

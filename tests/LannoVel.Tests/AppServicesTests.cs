@@ -37,4 +37,26 @@ public class AppServicesTests
             if (Directory.Exists(directory)) Directory.Delete(directory, recursive: true);
         }
     }
+
+    [Fact]
+    public void CloseInterceptor_OnceDisposed_IsNoLongerKeptAlive()
+    {
+        var interceptor = CreateAndDisposeInterceptor();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        GC.Collect();
+
+        Assert.False(interceptor.IsAlive);
+    }
+
+    /// <summary>
+    /// Not inlined, so no local in the test keeps the interceptor reachable.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private static WeakReference CreateAndDisposeInterceptor()
+    {
+        var interceptor = new WindowCloseInterceptor(IntPtr.Zero);
+        interceptor.Dispose();
+        return new WeakReference(interceptor);
+    }
 }
