@@ -191,7 +191,8 @@ public sealed class AmbientLightViewModel : SessionViewModelBase
         if (!_settingsInitialized)
         {
             var settings = Session.Settings;
-            _mode = settings.LightMode;
+            // A saved mode past the end of the current list is pulled down to its last entry.
+            _mode = Math.Clamp(settings.LightMode, 0, Math.Max(0, _modes.Count - 1));
             _brightness = settings.LightBrightness;
             _speed = settings.LightSpeed;
             _color = ParseColor(settings.LightColor);
@@ -290,9 +291,11 @@ public sealed class AmbientLightViewModel : SessionViewModelBase
                 await Session.ApplyMoodLightingAsync(lighting.Mode, lighting.R, lighting.G, lighting.B, lighting.Brightness, lighting.Speed);
             }
         }
-        catch (OperationCanceledException)
+        catch (Exception error)
         {
+            // The worker clears itself on any failure too, so the next change starts a fresh one.
             lock (_lightingWriteSync) _lightingWriteWorker = null;
+            if (error is not OperationCanceledException) Session.ReportError(error.Message);
         }
     }
 

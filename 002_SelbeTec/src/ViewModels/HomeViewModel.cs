@@ -127,13 +127,15 @@ public sealed class HomeViewModel : SessionViewModelBase
                 await Session.ApplyVolumeAsync(volume);
             }
         }
-        catch (OperationCanceledException)
+        catch (Exception error)
         {
+            // The worker clears itself on any failure too, so the next change starts a fresh one.
             lock (_volumeWriteSync)
             {
                 _volumeWriteWorker = null;
                 _hasPendingVolumeWrite = false;
             }
+            if (error is not OperationCanceledException) Session.ReportError(error.Message);
         }
     }
 
