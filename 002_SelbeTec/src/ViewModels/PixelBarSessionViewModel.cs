@@ -38,9 +38,9 @@ public sealed class PixelBarSessionViewModel : ObservableObject, IDisposable
         if (_timer is not null)
         {
             _timer.Interval = TimeSpan.FromMilliseconds(100);
-            // Each tick goes through the gate, so a slow tick makes later ticks queue behind it
-            // rather than overlap.
-            _timer.Tick += async (_, _) => await RefreshAsync();
+            // A tick is skipped while an operation holds the gate, so a slow tick never leaves a
+            // backlog of later ticks queued behind it.
+            _timer.Tick += async (_, _) => { if (!_isBusy) await RefreshAsync(); };
         }
     }
 
@@ -227,7 +227,11 @@ public sealed class PixelBarSessionViewModel : ObservableObject, IDisposable
         }
         else
         {
-            _runtime.UpdateSettings(_settings);
+            await RunSerializedAsync(() =>
+            {
+                _runtime.UpdateSettings(_settings);
+                return Task.CompletedTask;
+            });
         }
         await RefreshAsync();
     }
@@ -383,11 +387,14 @@ public sealed class PixelBarSessionViewModel : ObservableObject, IDisposable
     }
     public void Dispose()
     {
-        // Loop is cancelled before the runtime and gate are disposed, but a tick already inside
-        // the gate may still be running.
+        // Loop is cancelled first; the runtime and gate are disposed only once the gate is free, so
+        // a tick already inside it finishes and releases it before.
         StopBackgroundLoop();
         _timer?.Stop();
-        _runtime.Dispose();
-        _operationGate.Dispose();
+        _ = _operationGate.WaitAsync().ContinueWith(_ =>
+        {
+            _runtime.Dispose();
+            _operationGate.Dispose();
+        }, TaskContinuationOptions.ExecuteSynchronously);
     }
 }
