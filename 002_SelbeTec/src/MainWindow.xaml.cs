@@ -42,6 +42,9 @@ public sealed partial class MainWindow : Window
         _trayIcon = new TrayIcon("LannoVel");
         _trayIcon.ShowRequested += (_, _) => ShowFromTray();
         _trayIcon.ExitRequested += (_, _) => ExitApplication();
+        // The shell page can be unloaded and loaded again, so the session shared by all pages is
+        // ended by disposing the shell view model only when the window closes.
+        Closed += (_, _) => FindShellPage(Content)?.ViewModel.Dispose();
 
         _forceExit = forceExit;
         // A forced exit never starts hidden, so the tray request is dropped when forceExit is set.

@@ -12,7 +12,6 @@ public sealed partial class ShellPage : Page
         InitializeComponent();
         DataContext = ViewModel;
         Loaded += ShellPage_Loaded;
-        Unloaded += ShellPage_Unloaded;
     }
 
     private async void ShellPage_Loaded(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
@@ -23,12 +22,6 @@ public sealed partial class ShellPage : Page
         // Only navigate when nothing is shown yet, so a reload keeps the current page.
         if (ContentFrame.Content == null)
             NavigateTo("home");
-    }
-
-    private void ShellPage_Unloaded(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
-    {
-        // Disposing the shell view model ends the session shared by all pages.
-        ViewModel.Dispose();
     }
 
     private void Navigation_SelectionChanged(
