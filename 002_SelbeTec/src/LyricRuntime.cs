@@ -69,6 +69,8 @@ public sealed class LyricRuntime : IDisposable
     {
         // Cached readouts are reset before connecting so stale values from an earlier device never
         // show after a failed reconnect.
+        _volume = "连接并完成 EC 握手后读取";
+        _moodLighting = "连接并完成 EC 握手后读取";
         _deviceInformation = "连接并完成 EC 握手后读取";
         _deviceSettings = "连接并完成 EC 握手后读取";
         var result = _device.Connect();
