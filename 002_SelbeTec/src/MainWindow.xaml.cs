@@ -42,8 +42,8 @@ public sealed partial class MainWindow : Window
         _trayIcon = new TrayIcon("LannoVel");
         _trayIcon.ShowRequested += (_, _) => ShowFromTray();
         _trayIcon.ExitRequested += (_, _) => ExitApplication();
-        // The shell page can be unloaded and loaded again, so the session shared by all pages is
-        // ended by disposing the shell view model only when the window closes.
+        // The shell page can be unloaded and loaded again, so the session shared by all pages ends
+        // with the window instead.
         Closed += (_, _) => FindShellPage(Content)?.ViewModel.Dispose();
 
         _forceExit = forceExit;

@@ -388,7 +388,7 @@ public sealed class PixelBarSessionViewModel : ObservableObject, IDisposable
     public void Dispose()
     {
         // Loop is cancelled first; the runtime and gate are disposed only once the gate is free, so
-        // a tick already inside it finishes and releases it before.
+        // a tick already inside it finishes first.
         StopBackgroundLoop();
         _timer?.Stop();
         _ = _operationGate.WaitAsync().ContinueWith(_ =>
