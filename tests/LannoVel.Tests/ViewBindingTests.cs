@@ -21,8 +21,8 @@ public partial class ViewBindingTests
     private static string ViewsDirectory()
     {
         var directory = new DirectoryInfo(AppContext.BaseDirectory);
-        while (!Directory.Exists(Path.Combine(directory.FullName, "002_SelbeTec"))) directory = directory.Parent!;
-        return Path.Combine(directory.FullName, "002_SelbeTec", "src", "Views");
+        while (!Directory.Exists(Path.Combine(directory.FullName, "src", "SelbeTec"))) directory = directory.Parent!;
+        return Path.Combine(directory.FullName, "src", "SelbeTec", "Views");
     }
 
     [Theory]
