@@ -10,7 +10,7 @@ public static class EcMoodLightingConfirmation
     /// </summary>
     public static EcMoodLightingSetting Parse(EcPacket packet)
     {
-        if (packet.DeviceType != 0xEC ||
+        if (packet.DeviceType != EcPacket.EcDeviceType ||
             packet.Command != EcCommandEncoder.MoodLightingSetCommand ||
             packet.Payload.Length != 7)
         {

@@ -14,7 +14,7 @@ public sealed record EcMoodLightingState(
     {
         // Payload is two header bytes then whole six-byte groups, so 2 bytes gives an empty list
         // and 14 bytes gives two groups.
-        if (packet.DeviceType != 0xEC || packet.Command != 0x6A || packet.Payload.Length < 2 || (packet.Payload.Length - 2) % 6 != 0)
+        if (packet.DeviceType != EcPacket.EcDeviceType || packet.Command != EcPacketEncoder.MoodLightingQueryCommand || packet.Payload.Length < 2 || (packet.Payload.Length - 2) % 6 != 0)
             throw new System.IO.InvalidDataException("The EC mood-lighting response is invalid.");
 
         var groups = new List<EcMoodLight>((packet.Payload.Length - 2) / 6);

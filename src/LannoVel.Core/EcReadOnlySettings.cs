@@ -18,11 +18,11 @@ public sealed record EcReadOnlySettings(
         EcPacket deviceStatus)
     {
         return new EcReadOnlySettings(
-            ParsePayload(automaticShutdown, 0xD3, 2),
-            ParsePayload(autoPowerOff, 0xD7, 2),
-            ParsePayload(smartLighting, 0x84, 2),
-            ParsePayload(beepStatus, 0x86, 3),
-            ParsePayload(deviceStatus, 0xF2, 6));
+            ParsePayload(automaticShutdown, EcPacketEncoder.AutomaticShutdownQueryCommand, 2),
+            ParsePayload(autoPowerOff, EcPacketEncoder.AutoPowerOffQueryCommand, 2),
+            ParsePayload(smartLighting, EcPacketEncoder.SmartLightingQueryCommand, 2),
+            ParsePayload(beepStatus, EcPacketEncoder.BeepStatusQueryCommand, 3),
+            ParsePayload(deviceStatus, EcPacketEncoder.DeviceStatusQueryCommand, 6));
     }
 
     /// <summary>
@@ -31,7 +31,7 @@ public sealed record EcReadOnlySettings(
     /// </summary>
     private static byte[] ParsePayload(EcPacket packet, byte command, int payloadLength)
     {
-        if (packet.DeviceType != 0xEC || packet.Command != command || packet.Payload.Length != payloadLength)
+        if (packet.DeviceType != EcPacket.EcDeviceType || packet.Command != command || packet.Payload.Length != payloadLength)
             throw new System.IO.InvalidDataException($"The EC settings response for command {command:X2} is invalid.");
 
         return packet.Payload;

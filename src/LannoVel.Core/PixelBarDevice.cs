@@ -36,7 +36,7 @@ public sealed class PixelBarDevice : IDisposable
             HidDevice? device = DeviceList.Local
                 .GetHidDevices(VendorId, ProductId)
                 .FirstOrDefault(candidate => candidate.DevicePath.Contains("&mi_04", StringComparison.OrdinalIgnoreCase)
-                                              && candidate.GetMaxOutputReportLength() == 64);
+                                              && candidate.GetMaxOutputReportLength() == EcPacket.ReportLength);
             if (device is null)
             {
                 return PixelBarConnectionResult.NotFound;
@@ -232,7 +232,7 @@ public sealed class PixelBarDevice : IDisposable
             }
             try
             {
-                volume = EcVolume.Parse(QueryEc(0xEC, 0x66));
+                volume = EcVolume.Parse(QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.VolumeQueryCommand));
                 Volume = volume;
                 message = $"Volume {volume.Current}/{volume.Maximum}.";
                 return PixelBarQueryResult.Succeeded;
@@ -269,8 +269,8 @@ public sealed class PixelBarDevice : IDisposable
             {
                 // These are two separate round trips. If the second fails, nothing is cached and
                 // information stays null.
-                string firmware = EcDeviceInformation.ParseFirmwareVersion(QueryEc(0xEC, 0xC6));
-                string deviceName = EcDeviceInformation.ParseName(QueryEc(0xEC, 0xC9));
+                string firmware = EcDeviceInformation.ParseFirmwareVersion(QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.FirmwareVersionQueryCommand));
+                string deviceName = EcDeviceInformation.ParseName(QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.DeviceNameQueryCommand));
                 information = new EcDeviceInformation(firmware, deviceName);
                 DeviceInformation = information;
                 message = $"{deviceName}, firmware {firmware}.";
@@ -309,11 +309,11 @@ public sealed class PixelBarDevice : IDisposable
                 // Five round trips run in argument order. Any timeout or bad reply discards all
                 // five, and ReadOnlySettings keeps its previous value.
                 settings = EcReadOnlySettings.Parse(
-                    QueryEc(0xEC, 0xD3),
-                    QueryEc(0xEC, 0xD7),
-                    QueryEc(0xEC, 0x84),
-                    QueryEc(0xEC, 0x86),
-                    QueryEc(0xEC, 0xF2));
+                    QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.AutomaticShutdownQueryCommand),
+                    QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.AutoPowerOffQueryCommand),
+                    QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.SmartLightingQueryCommand),
+                    QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.BeepStatusQueryCommand),
+                    QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.DeviceStatusQueryCommand));
                 ReadOnlySettings = settings;
                 message = "Read automatic shutdown, auto power-off, smart lighting, beep status, and device status.";
                 return PixelBarQueryResult.Succeeded;
@@ -362,16 +362,16 @@ public sealed class PixelBarDevice : IDisposable
                     ProductId);
                 // The outgoing payload is encrypted, but neither acknowledgement form below is
                 // decrypted before it is inspected.
-                _stream.Write(EcPacketEncoder.Create(0xEC, 0x67, encryptedPayload));
+                _stream.Write(EcPacketEncoder.Create(EcPacket.EcDeviceType, EcCommandEncoder.VolumeSetCommand, encryptedPayload));
                 EcPacket acknowledgement = ReadEcResponse();
-                if (acknowledgement.DeviceType != 0xEC)
+                if (acknowledgement.DeviceType != EcPacket.EcDeviceType)
                 {
                     throw new InvalidDataException("Halo PixelBar returned a volume response for the wrong device type.");
                 }
                 // The device may answer a set with command 0x66, the same command the volume query
                 // uses. The reported level must equal the request, and one further packet is then
                 // read and discarded.
-                if (acknowledgement.Command == 0x66)
+                if (acknowledgement.Command == EcPacketEncoder.VolumeQueryCommand)
                 {
                     Volume = EcVolume.Parse(acknowledgement);
                     if (Volume.Current != volume)
@@ -380,7 +380,7 @@ public sealed class PixelBarDevice : IDisposable
                     }
                     DrainVolumeAcknowledgement();
                 }
-                else if (acknowledgement.Command != 0x67 || acknowledgement.Payload.Length == 0 || acknowledgement.Payload[0] != 0x01)
+                else if (acknowledgement.Command != EcCommandEncoder.VolumeSetCommand || acknowledgement.Payload.Length == 0 || acknowledgement.Payload[0] != 0x01)
                 {
                     throw new InvalidDataException($"Halo PixelBar returned EC command {acknowledgement.Command:X2} after setting volume.");
                 }
@@ -423,7 +423,7 @@ public sealed class PixelBarDevice : IDisposable
             }
             try
             {
-                lighting = EcMoodLightingState.Parse(QueryEc(0xEC, 0x6A));
+                lighting = EcMoodLightingState.Parse(QueryEc(EcPacket.EcDeviceType, EcPacketEncoder.MoodLightingQueryCommand));
                 MoodLighting = lighting;
                 message = $"Mood lighting array {lighting.LightArrayIndex}, current effect {lighting.CurrentLightIndex}, {lighting.Groups.Count} groups.";
                 return PixelBarQueryResult.Succeeded;
@@ -469,7 +469,7 @@ public sealed class PixelBarDevice : IDisposable
                     BaseInformation.Encryption,
                     VendorId,
                     ProductId);
-                _stream.Write(EcPacketEncoder.Create(0xEC, 0x6B, encryptedPayload));
+                _stream.Write(EcPacketEncoder.Create(EcPacket.EcDeviceType, EcCommandEncoder.MoodLightingSetCommand, encryptedPayload));
                 EcPacket acknowledgement = ReadEcResponse();
                 // This acknowledgement is decrypted before parsing, unlike the volume
                 // acknowledgement.
@@ -599,7 +599,7 @@ public sealed class PixelBarDevice : IDisposable
         // Every EC read waits at most 700 ms. The resulting TimeoutException is left for callers
         // to map to TimedOut.
         _stream.ReadTimeout = 700;
-        byte[] readBuffer = new byte[64];
+        byte[] readBuffer = new byte[EcPacket.ReportLength];
         int length = _stream.Read(readBuffer, 0, readBuffer.Length);
         // Only a full 64-byte report is accepted. A shorter read becomes InvalidDataException and
         // surfaces as InvalidResponse.
@@ -622,7 +622,7 @@ public sealed class PixelBarDevice : IDisposable
         try
         {
             _stream.ReadTimeout = 700;
-            byte[] packet = new byte[64];
+            byte[] packet = new byte[EcPacket.ReportLength];
             _stream.Read(packet, 0, packet.Length);
         }
         catch (TimeoutException)
