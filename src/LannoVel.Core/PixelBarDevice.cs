@@ -129,7 +129,7 @@ public sealed class PixelBarDevice : IDisposable
         {
             // The cached maximum is always 16. The request is clamped to 0..16, so the checked
             // byte cast cannot overflow. For example, 20 is stored as 16 and -3 as 0.
-            Volume = new EcVolume(16, checked((byte)Math.Clamp(volume, 0, 16)));
+            Volume = new EcVolume(VolumeInteractionState.PulseBarMaximum, checked((byte)Math.Clamp(volume, 0, VolumeInteractionState.PulseBarMaximum)));
         }
 
         return result;

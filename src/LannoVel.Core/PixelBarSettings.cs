@@ -56,7 +56,7 @@ public sealed record PixelBarSettings(
 		// stored.
 		return this with
 		{
-			Volume = Math.Clamp(Volume, 0, 16),
+			Volume = Math.Clamp(Volume, 0, VolumeInteractionState.PulseBarMaximum),
 			LightMode = Math.Clamp(LightMode, 0, MoodLightingCatalog.MaximumEffectCount - 1),
 			LightBrightness = Math.Clamp(LightBrightness, 0, 100),
 			LightSpeed = Math.Clamp(LightSpeed, 0, 100),

@@ -30,7 +30,7 @@ public static class PulseBarProtocol
     }
 
     public static byte[] CreateVolume(int volume) =>
-        CreateFrame(0x67, [0x00, 0x01, (byte)Math.Clamp(volume, 0, 16)], 7);
+        CreateFrame(0x67, [0x00, 0x01, (byte)Math.Clamp(volume, 0, VolumeInteractionState.PulseBarMaximum)], 7);
 
     public static byte[] CreateLayout(int layout)
     {
@@ -41,7 +41,7 @@ public static class PulseBarProtocol
         var infoMode = layout >= 4 ? 1 : 0;
         var infoLayout = layout >= 4 ? layout - 4 : layout;
         return CreateFrame(
-            0xEF,
+            ScreenSettingsCommand,
             [0x00, 0x09, 0x01, 0xF0, 0xB4, 0xC8, 0x00, 0x02, (byte)infoMode, (byte)infoLayout, 0xFF],
             15);
     }
@@ -51,7 +51,7 @@ public static class PulseBarProtocol
         ArgumentOutOfRangeException.ThrowIfNegative(mode);
         ArgumentOutOfRangeException.ThrowIfGreaterThan(mode, 10);
         return CreateFrame(
-            0xEF,
+            ScreenSettingsCommand,
             [0x00, 0x09, 0x01, red, green, blue, 0x00, 0x01, 0x00, (byte)mode, 0xFF],
             15);
     }
@@ -76,7 +76,7 @@ public static class PulseBarProtocol
         payload[6] = selection.ActionIndex;
         for (var option = 0; option < selection.Options.Count; ++option)
             payload[7 + option] = selection.Options[option];
-        return CreateFrame(0xEF, payload, 17);
+        return CreateFrame(ScreenSettingsCommand, payload, 17);
     }
 
     public static byte[] CreateClockSelection(int index) =>
@@ -99,7 +99,7 @@ public static class PulseBarProtocol
         if (bytes.Length == 0) bytes = [(byte)' '];
 
         // 50-byte chunks: 96 bytes become two packets carrying 50 and 46 bytes.
-        var packets = new List<byte[]>((bytes.Length + 49) / 50);
+        var packets = new List<byte[]>((bytes.Length + TextChunkLength - 1) / TextChunkLength);
         for (var offset = 0; offset < bytes.Length; offset += TextChunkLength)
         {
             var length = Math.Min(TextChunkLength, bytes.Length - offset);

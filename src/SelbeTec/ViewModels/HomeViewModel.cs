@@ -3,13 +3,14 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Input;
+using LannoVel.Core;
 
 namespace SelbeTec.ViewModels;
 
 public sealed class HomeViewModel : SessionViewModelBase
 {
     private int _volumeValue;
-    private int _volumeMaximum = 16;
+    private int _volumeMaximum = VolumeInteractionState.PulseBarMaximum;
     private CancellationTokenSource? _volumeWriteCancellation;
     private Task? _volumeWriteWorker;
     private int _latestVolume;
@@ -41,7 +42,7 @@ public sealed class HomeViewModel : SessionViewModelBase
         set
         {
             // The value is always clamped to 0–16, whatever maximum the device reports.
-            if (SetProperty(ref _volumeValue, Math.Clamp(value, 0, 16)))
+            if (SetProperty(ref _volumeValue, Math.Clamp(value, 0, VolumeInteractionState.PulseBarMaximum)))
             {
                 OnPropertyChanged(nameof(VolumeText));
                 if (!_isSynchronizingVolume)
@@ -59,7 +60,7 @@ public sealed class HomeViewModel : SessionViewModelBase
         {
             // The setter ignores its value and always stores 16, so the device's maximum never
             // changes the display.
-            if (SetProperty(ref _volumeMaximum, 16)) OnPropertyChanged(nameof(VolumeText));
+            if (SetProperty(ref _volumeMaximum, VolumeInteractionState.PulseBarMaximum)) OnPropertyChanged(nameof(VolumeText));
         }
     }
 
@@ -74,7 +75,7 @@ public sealed class HomeViewModel : SessionViewModelBase
             // This flag stops the setter from queueing a write back to the device for a value just
             // read from it.
             _isSynchronizingVolume = true;
-            VolumeMaximum = Session.State.VolumeMaximum ?? 16;
+            VolumeMaximum = Session.State.VolumeMaximum ?? VolumeInteractionState.PulseBarMaximum;
             VolumeValue = volume;
             _isSynchronizingVolume = false;
         }
