@@ -69,8 +69,8 @@ public sealed partial class MainWindow : Window
         var titleBar = AppWindow.TitleBar;
         titleBar.ButtonBackgroundColor = Color.FromArgb(0, 0, 0, 0);
         titleBar.ButtonInactiveBackgroundColor = Color.FromArgb(0, 0, 0, 0);
-        titleBar.ButtonHoverBackgroundColor = Color.FromArgb((byte)0x12, (byte)0xFF, (byte)0xFF, (byte)0xFF);
-        titleBar.ButtonPressedBackgroundColor = Color.FromArgb((byte)0x1C, (byte)0xFF, (byte)0xFF, (byte)0xFF);
+        titleBar.ButtonHoverBackgroundColor = Color.FromArgb(0x12, 0xFF, 0xFF, 0xFF);
+        titleBar.ButtonPressedBackgroundColor = Color.FromArgb(0x1C, 0xFF, 0xFF, 0xFF);
         titleBar.ButtonForegroundColor = null;
         titleBar.ButtonInactiveForegroundColor = null;
     }
