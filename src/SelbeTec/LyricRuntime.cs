@@ -94,10 +94,10 @@ public sealed class LyricRuntime : IDisposable
                     ? $"{DescribeLighting(moodInfo, group)} · RGB {group.Red},{group.Green},{group.Blue} · 亮度 {group.Brightness} · 速度 {group.Speed}"
                     : $"氛围灯读取失败：{moodMessage}";
 
-                var information = _device.QueryDeviceInformation(out var deviceInformation, out var information2Message);
+                var information = _device.QueryDeviceInformation(out var deviceInformation, out var informationMessage);
                 _deviceInformation = information == PixelBarQueryResult.Succeeded && deviceInformation is not null
                     ? deviceInformation.Name + " · 固件 " + deviceInformation.FirmwareVersion
-                    : "设备信息读取失败：" + information2Message;
+                    : "设备信息读取失败：" + informationMessage;
                 var settings = _device.QueryReadOnlySettings(out var deviceSettings, out var deviceSettingsMessage);
                 _deviceSettings = settings == PixelBarQueryResult.Succeeded && deviceSettings is not null
                     ? DeviceSettingsFormatter.Format(deviceSettings)

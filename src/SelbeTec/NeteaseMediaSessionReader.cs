@@ -60,10 +60,10 @@ public sealed class NeteaseMediaSessionReader : IDisposable
                 return null;
             }
 
-            GlobalSystemMediaTransportControlsSessionTimelineProperties tl = selected.GetTimelineProperties();
+            GlobalSystemMediaTransportControlsSessionTimelineProperties metadataTimeline = selected.GetTimelineProperties();
             // An end not after start gives zero duration, which later disables clamping.
-            TimeSpan duration = tl.EndTime > tl.StartTime
-                ? tl.EndTime - tl.StartTime
+            TimeSpan duration = metadataTimeline.EndTime > metadataTimeline.StartTime
+                ? metadataTimeline.EndTime - metadataTimeline.StartTime
                 : TimeSpan.Zero;
 
             _track = new TrackIdentity(
@@ -74,17 +74,17 @@ public sealed class NeteaseMediaSessionReader : IDisposable
             _metadataInvalidated = false;
         }
 
-        var t = selected.GetTimelineProperties();
-        var info = selected.GetPlaybackInfo();
-        var isPlaying = info.PlaybackStatus == GlobalSystemMediaTransportControlsSessionPlaybackStatus.Playing;
-        var rawPosition = t.Position;
+        var timeline = selected.GetTimelineProperties();
+        var playbackInfo = selected.GetPlaybackInfo();
+        var isPlaying = playbackInfo.PlaybackStatus == GlobalSystemMediaTransportControlsSessionPlaybackStatus.Playing;
+        var rawPosition = timeline.Position;
 
         // The reported position is only as fresh as LastUpdatedTime, so while playing the elapsed
         // time is added; a future timestamp is skipped so the position never moves backwards.
         // Example: position 30s updated 2s ago gives 32s.
-        if (isPlaying && t.LastUpdatedTime <= now)
+        if (isPlaying && timeline.LastUpdatedTime <= now)
         {
-            rawPosition += now - t.LastUpdatedTime;
+            rawPosition += now - timeline.LastUpdatedTime;
         }
 
         // Extrapolation can overshoot the end of the track, so it is capped at the known duration.

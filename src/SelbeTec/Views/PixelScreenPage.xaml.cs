@@ -25,8 +25,8 @@ public sealed partial class PixelScreenPage : Page
     {
         // SelectedIndex is -1 when the selection is cleared; only a real preset index is sent to
         // the command.
-        if (sender is GridView gv && gv.SelectedIndex >= 0)
-            await ViewModel!.SetDisplayModeCommand.ExecuteAsync(gv.SelectedIndex);
+        if (sender is GridView presets && presets.SelectedIndex >= 0)
+            await ViewModel!.SetDisplayModeCommand.ExecuteAsync(presets.SelectedIndex);
     }
 
     protected override void OnNavigatedFrom(NavigationEventArgs e)
